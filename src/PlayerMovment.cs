@@ -33,6 +33,7 @@ public class PlayerMovment : MonoBehaviour {
 				movementVector.y = jumpPower; //Or movement.Y = 10f for example if you want to jump by a magnitude of 10
 			}
 		}
+		movementVector.y -= gravity * Time.deltaTime;
 		
 		// movementVector keeps growing, so moving by its change since last frame uses only this
 		// frame's input. For example, Vertical 1 adds 2 each frame, so the move is 2 times

@@ -26,7 +26,7 @@ public class ScriptTests {
 		Play("axis Vertical 1", "frame 2", "axis Vertical 0");
 		Assert.Equal(-0.08, Position("Head").x, 3);
 		Play("press Fire1", "frame", "press Fire1", "frame");
-		Assert.Equal(0.3, Position("Head").y, 3);
+		Assert.Equal(0.268, Position("Head").y, 3);
 		Play("press Trigger", "frame 3", "press Trigger", "frame 2");
 		Assert.Equal(0.3, Position("Head").z, 3);
 	}
