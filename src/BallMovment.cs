@@ -15,21 +15,21 @@ public class BallMovment : MonoBehaviour {
 
 	void OnCollisionEnter(Collision col)
 	{
-		// A player hit clears istrue so that EnemyFire stops moving this ball once it is
+		// A player hit clears isFlying so that EnemyFire stops moving this ball once it is
 		// destroyed.
 		if(col.collider.tag == "Player")
 		{
 			Debug.Log(col.collider.name);// for conformation this code is killed by these collider
 			Destroy(col.collider.gameObject);
 			Destroy(gameObject);
-			EnemyFire.istrue = false;
+			EnemyFire.isFlying = false;
 		}
 		if(col.collider.tag == "Finish")
 		{
 			Debug.Log(col.collider.name);
 			Destroy (col.collider.gameObject);
 			Destroy(gameObject);
-			EnemyFire.istrue = false;
+			EnemyFire.isFlying = false;
 			// An object tagged Respawn with an Animator must exist, or this line throws.
 			GameObject.FindWithTag("Respawn").GetComponent<Animator>().enabled = true;	//FOR MOVE THE TARGET
 			Debug.Log ("Animation Play;;;;;;");

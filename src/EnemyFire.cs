@@ -1,7 +1,7 @@
 using UnityEngine;
 
 public class EnemyFire : MonoBehaviour {
-	public static bool istrue;
+	public static bool isFlying;
 
 	private GameObject bullet;
 
@@ -11,14 +11,14 @@ public class EnemyFire : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		istrue = false;
+		isFlying = false;
 	}
 	
 	// Update is called once per frame
 	void Update () {
 	
 
-		if(istrue )
+		if(isFlying )
 		{
 			// The ball follows the Head's current forward each frame, at 0.5 units per frame and
 			// not per second.
@@ -32,7 +32,7 @@ public class EnemyFire : MonoBehaviour {
 		// Each call replaces the bullet reference, so an earlier ball stops moving.
 		bullet = Instantiate(bullet_Clone,GameObject.Find("Head").transform.position,Quaternion.identity)as GameObject;
 		bullet.transform.parent=GameObject.Find("Ball_Multiple_Janrate").transform;
-		istrue = true;
-		Debug.Log("istrue::/??>>>"+istrue);
+		isFlying = true;
+		Debug.Log("istrue::/??>>>"+isFlying);
 	}
 }

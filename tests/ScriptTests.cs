@@ -41,6 +41,6 @@ public class ScriptTests {
 		Play("Head Fire", "Ball(Clone) OnCollisionEnter Head");
 		Assert.Null(GameObject.Find("Head"));
 		Assert.Null(GameObject.Find("Ball(Clone)"));
-		Assert.False(EnemyFire.istrue);
+		Assert.False(EnemyFire.isFlying);
 	}
 }
